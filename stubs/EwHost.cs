@@ -19,7 +19,6 @@ namespace EwAPI.Stubs
         private object proxy;
         private EwHost manager;
         private int id;
-        private int lastID;
 
         public static T Create<T>()
         {
@@ -57,11 +56,7 @@ namespace EwAPI.Stubs
             }
             if (name == "insert" && parameters.Length == 0 && manager != null)
             {
-                if (id != 0)
-                {
-                    return EwErrorCode.EW_OBJECT_ALREADY_INSERTED;
-                }
-                id = ++manager.lastID;
+                id = manager.inserted.Count + 1;
                 manager.inserted.Add(this);
                 return EwErrorCode.EW_NO_ERROR;
             }
