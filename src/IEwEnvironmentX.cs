@@ -88,7 +88,7 @@ namespace EwAPI
         string getPassword(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        EwProjectManagerX getEwMacroManager(out EwErrorCode errorCode);
+        EwMacroManagerX getEwMacroManager(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwClassificationManagerX getEwClassificationManager(out EwErrorCode errorCode);

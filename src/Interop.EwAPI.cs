@@ -188,7 +188,7 @@ namespace EwAPI
         public virtual extern string getPassword(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x26)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        public virtual extern EwProjectManagerX getEwMacroManager(out EwErrorCode errorCode);
+        public virtual extern EwMacroManagerX getEwMacroManager(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x27)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwClassificationManagerX getEwClassificationManager(out EwErrorCode errorCode);

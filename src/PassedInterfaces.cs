@@ -42,6 +42,11 @@ namespace EwAPI
     {
     }
 
+    [ComImport, Guid("F6228849-DD3A-44AC-83AD-FE9993BEABB6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
+    public interface EwMacroManagerX
+    {
+    }
+
     [ComImport, Guid("35B2A037-EE38-473E-901A-EB7C60B0871D"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface EwSymbolManagerX
     {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.InteropServices;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace EwAPI.Tests
@@ -44,6 +45,18 @@ namespace EwAPI.Tests
             foreach (MethodInfo method in cls.GetMethods(BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly))
             {
                 Assert.True(defaultMembers.Contains(method), $"{className}.{method.Name} is in no member of I{name}");
+            }
+        }
+
+        [Fact]
+        public void MemberThatGetsAnEwObjectIsMarshalledAsItsInterface()
+        {
+            Regex named = new Regex(@"^(?:get|find|new)(Ew\w+?)(?:X|At|By\w+|ForSoftware)?$");
+            foreach (MethodInfo method in Interop.GetTypes().SelectMany(t => t.GetMethods()).Where(m => m.ReturnType.IsInterface))
+            {
+                Match match = named.Match(method.Name);
+                Assert.True(!match.Success || match.Groups[1].Value + "X" == method.ReturnType.Name,
+                    $"{method.DeclaringType.Name}.{method.Name} is marshalled as {method.ReturnType.Name}");
             }
         }
     }
