@@ -78,7 +78,7 @@ namespace EwAPI
     /// TypeLibType flag 2 marks the coclass as creatable in the type library.
     /// </summary>
     [GuidAttribute("3F20DD28-2E57-414A-A79E-4B0DC6A31B2A")]
-    [TypeLibTypeAttribute(((short)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComImportAttribute()]
     public class EwCommandXClass : IEwCommandX, EwCommandX

@@ -117,7 +117,7 @@ namespace EwAPI
         /// TypeLibFunc 0x40 is FHidden: the member is hidden from type-library browsers but stays
         /// callable.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7)]
         public virtual extern EwErrorCode setValue([In, MarshalAs(UnmanagedType.BStr)] string strName, [In, MarshalAs(UnmanagedType.BStr)] string strValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         public virtual extern EwErrorCode archive([In, MarshalAs(UnmanagedType.BStr)] string strArchivePath, [In] bool bDelete);
@@ -133,7 +133,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string getSOLIDWORKSFolderPath();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(14)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string getValue([In, MarshalAs(UnmanagedType.BStr)] string strName, out EwErrorCode errorCode);
         /// <summary>
@@ -157,7 +157,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string getCreoTemplateFolderPath();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x1a)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1a)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwLockStringX getEwLockString(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
@@ -195,26 +195,26 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(40)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwArchiveEnvironmentX getEwArchiveEnvironment(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x29)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x29)]
         public virtual extern EwErrorCode setDebugViewInformation([In] EwDebugViewInfoType eDebugViewInfoType, [In] bool bDebug);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool getDebugViewInformation([In] EwDebugViewInfoType eDebugViewInfoType, out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2b)]
         public virtual extern EwErrorCode setSendAnonymousData([In] bool bSendAnonymousData);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern bool getSendAnonymousData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern EwErrorCode setUseCustomUserNameData([In] bool bUseCustomUserNameData);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2e)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2e)]
         public virtual extern bool getUseCustomUserNameData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2f)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2f)]
         public virtual extern EwErrorCode setCustomUserNameData([In, MarshalAs(UnmanagedType.BStr)] string strCustomUserName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x30)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x30)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string getCustomUserNameData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern EwErrorCode setSmokeTestData([In] bool bSmokeTestData);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(50)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(50)]
         public virtual extern bool getSmokeTestData(out EwErrorCode errorCode);
     }
 
@@ -376,7 +376,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwAPIX getEwAPI(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern EwApplicationX getEwApplicationForSoftware([In, MarshalAs(UnmanagedType.BStr)] string strKey, [In] EwSoftType softType, out EwErrorCode errorCode);
     }

@@ -20,7 +20,7 @@ namespace EwAPI
         /// as a VARIANT, so any type COM can put in a VARIANT may be passed.
         /// </summary>
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.I4)]
         public virtual extern EwErrorCode setProperty([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string strPropName, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object propVal);
         
@@ -28,12 +28,12 @@ namespace EwAPI
         /// Results come back as a VARIANT boxed into object. Check errorCode before casting it.
         /// </summary>
         [DispIdAttribute(2)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.Struct)]
         public virtual extern object getProperty([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string strPropName, [MarshalAsAttribute(UnmanagedType.I4)] out EwErrorCode errorCode);
         
         [DispIdAttribute(3)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.I4)]
         public virtual extern EwErrorCode insert();
         

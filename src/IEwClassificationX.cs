@@ -11,17 +11,17 @@ namespace EwAPI
     {
         
         [DispIdAttribute(1)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.I4)]
         EwErrorCode setProperty([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string strPropName, [InAttribute()] [MarshalAsAttribute(UnmanagedType.Struct)] object propVal);
         
         [DispIdAttribute(2)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.Struct)]
         object getProperty([InAttribute()] [MarshalAsAttribute(UnmanagedType.BStr)] string strPropName, [MarshalAsAttribute(UnmanagedType.I4)] out EwErrorCode errorCode);
         
         [DispIdAttribute(3)]
-        [TypeLibFuncAttribute(((short)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [return: MarshalAsAttribute(UnmanagedType.I4)]
         EwErrorCode insert();
         

@@ -21,7 +21,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwCableReferenceManagerX getEwCableReferenceManager(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(7)]
         EwErrorCode setValue([In, MarshalAs(UnmanagedType.BStr)] string strName, [In, MarshalAs(UnmanagedType.BStr)] string strValue);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(8)]
         EwErrorCode archive([In, MarshalAs(UnmanagedType.BStr)] string strArchivePath, [In] bool bDelete);
@@ -37,7 +37,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(13)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getSOLIDWORKSFolderPath();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(14)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(14)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getValue([In, MarshalAs(UnmanagedType.BStr)] string strName, out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x13)]
@@ -57,7 +57,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getCreoTemplateFolderPath();
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x1a)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x1a)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwLockStringX getEwLockString(out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1b)]
@@ -95,26 +95,26 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(40)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwArchiveEnvironmentX getEwArchiveEnvironment(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x29)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x29)]
         EwErrorCode setDebugViewInformation([In] EwDebugViewInfoType eDebugViewInfoType, [In] bool bDebug);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2a), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool getDebugViewInformation([In] EwDebugViewInfoType eDebugViewInfoType, out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2b)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2b)]
         EwErrorCode setSendAnonymousData([In] bool bSendAnonymousData);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2c), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         bool getSendAnonymousData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x2d), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setUseCustomUserNameData([In] bool bUseCustomUserNameData);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2e)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2e)]
         bool getUseCustomUserNameData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x2f)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x2f)]
         EwErrorCode setCustomUserNameData([In, MarshalAs(UnmanagedType.BStr)] string strCustomUserName);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(0x30)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x30)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string getCustomUserNameData(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x31), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setSmokeTestData([In] bool bSmokeTestData);
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(0x40), DispId(50)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(50)]
         bool getSmokeTestData(out EwErrorCode errorCode);
     }
 }

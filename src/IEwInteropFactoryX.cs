@@ -13,7 +13,7 @@ namespace EwAPI
         [MethodImpl(MethodImplOptions.InternalCall), DispId(2)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwAPIX getEwAPI(out EwErrorCode errorCode);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Interface)]
         EwApplicationX getEwApplicationForSoftware([In, MarshalAs(UnmanagedType.BStr)] string strKey, [In] EwSoftType softType, out EwErrorCode errorCode);
     }

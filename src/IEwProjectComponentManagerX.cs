@@ -9,7 +9,7 @@ namespace EwAPI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("B16DF1F6-260E-11E5-B345-FEFF819CDC9F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwProjectComponentManagerX {
         /// <summary>
         /// In a ComImport interface the members must stay in this order, because the order sets the

@@ -8,7 +8,7 @@ namespace EwAPI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("D8EB2100-23BA-11E5-B696-FEFF819CDC9F")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwProjectEntity3DManagerX {
         /// <summary>
         /// Member order fixes the vtable layout, so members must not be reordered.

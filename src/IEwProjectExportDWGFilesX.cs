@@ -7,7 +7,7 @@ namespace EwAPI {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("910619A2-421C-4F95-A196-F8685C628BD9")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwProjectExportDWGFilesX {
         /// <summary>
         /// The directory is sent as a BSTR. Any error comes back only in the returned code.
@@ -20,7 +20,7 @@ namespace EwAPI {
         /// Hidden from browsers by flag 64, but callable. EwDwgVersion is marshalled as an integer.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(2)]
         EwAPI.EwErrorCode setDwgVersion([System.Runtime.InteropServices.InAttribute()] EwAPI.EwDwgVersion eEwDwgVersion);
         
@@ -29,7 +29,7 @@ namespace EwAPI {
         /// parameter within the signature.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(3)]
         EwAPI.EwErrorCode setDwgSaveType([System.Runtime.InteropServices.InAttribute()] EwAPI.EwDwgSaveType EwDwgSaveType);
         

@@ -9,14 +9,14 @@ namespace EwAPI
     public interface IEwProjectWireX
     {
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1), TypeLibFunc(0x40)]
+        [DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, [In, MarshalAs(UnmanagedType.Struct)] object propVal);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(2)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(3)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         EwErrorCode insert();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]

@@ -9,20 +9,20 @@ namespace EwAPI
     /// match the native vtable exactly: early-bound calls go by slot, not DispId, so reordering,
     /// inserting or removing a member calls the wrong native method.
     /// </summary>
-    [ComImport, Guid("8961A429-4144-4A41-8C8B-B2414EC74DDD"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("8961A429-4144-4A41-8C8B-B2414EC74DDD"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwManufacturerPartX
     {
         /// <summary>
         /// Hidden from type browsers (0x40). The value is marshalled as a VARIANT, so it must be a
         /// type COM automation can carry.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(1)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(1)]
         EwErrorCode setProperty([MarshalAs(UnmanagedType.BStr), In] string strPropName, [MarshalAs(UnmanagedType.Struct), In] object propVal);
         /// <summary>
         /// The getter reports status through errorCode instead of throwing. Check errorCode before
         /// trusting the returned VARIANT.
         /// </summary>
-        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short) 0x40), DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getProperty([MarshalAs(UnmanagedType.BStr), In] string strPropName, out EwErrorCode errorCode);
         /// <summary>
@@ -253,18 +253,18 @@ namespace EwAPI
     /// IEwManufacturerPartX (remove is 4 here, 6 there), so the two must not be swapped when
     /// casting.
     /// </summary>
-    [ComImport, Guid("3F803C11-84E4-4EDE-8FD9-65C88428E7CA"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("3F803C11-84E4-4EDE-8FD9-65C88428E7CA"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwObjectBaseX
     {
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         EwErrorCode setProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, [In, MarshalAs(UnmanagedType.Struct)] object propVal);
-        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc((short) 0x40)]
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(2), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.Struct)]
         object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
         /// <summary>
         /// Unlike the part interface, insert is hidden here as well.
         /// </summary>
-        [DispId(3), TypeLibFunc((short) 0x40), MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(3), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode insert();
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         EwErrorCode remove();
@@ -281,7 +281,7 @@ namespace EwAPI
     /// These are plain coordinate accessors. The getters return doubles directly with no status,
     /// and the setters return one.
     /// </summary>
-    [ComImport, Guid("ADD58046-4A7F-49F5-B6B9-09C6861439B9"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("ADD58046-4A7F-49F5-B6B9-09C6861439B9"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]
     public interface IEwPointX
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]

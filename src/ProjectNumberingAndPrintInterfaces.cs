@@ -7,7 +7,7 @@ namespace EwAPI
     /// TypeLibType 0x10c0 marks this as a dispatchable, OLE-automation interface, and calls go
     /// through the DispIds, so they must match the type library.
     /// </summary>
-    [Guid("91474E70-76FC-4816-8405-8AFF3975C0C6"), TypeLibType(0x10c0), ComImport]
+    [Guid("91474E70-76FC-4816-8405-8AFF3975C0C6"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IEwProjectNumberDocumentsX
     {
         /// <summary>
@@ -43,7 +43,7 @@ namespace EwAPI
         EwErrorCode process([In] EwNumberMarkAction eEwNumberAction);
     }
 
-    [Guid("33FE2367-ED47-4BD2-9469-787A0AEFB1FF"), TypeLibType(0x10c0), ComImport]
+    [Guid("33FE2367-ED47-4BD2-9469-787A0AEFB1FF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IEwProjectNumberMarksX
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -68,7 +68,7 @@ namespace EwAPI
         EwErrorCode process([In] EwNumberMarkAction eEwNumberAction);
     }
 
-    [Guid("A166A78B-30A4-4A18-92F3-5F0B26C6B03E"), TypeLibType(0x10c0), ComImport]
+    [Guid("A166A78B-30A4-4A18-92F3-5F0B26C6B03E"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IEwProjectNumberWiresX
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -96,7 +96,7 @@ namespace EwAPI
         EwErrorCode process([In] EwNumberWireAction eEwNumberAction);
     }
 
-    [Guid("B62B5A84-7357-4A80-8E27-CF0A5332F734"), TypeLibType(0x10c0), ComImport]
+    [Guid("B62B5A84-7357-4A80-8E27-CF0A5332F734"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IEwProjectOptimizeWireOrderX
     {
         [DispId(1), MethodImpl(MethodImplOptions.InternalCall)]
@@ -132,7 +132,7 @@ namespace EwAPI
         EwErrorCode process();
     }
 
-    [Guid("151AECB0-06B4-4090-9229-B2F4F01FE360"), TypeLibType(0x10c0), ComImport]
+    [Guid("151AECB0-06B4-4090-9229-B2F4F01FE360"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible), ComImport]
     public interface IEwProjectPrintConfigManagerX
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(1)]

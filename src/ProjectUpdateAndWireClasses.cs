@@ -68,14 +68,14 @@ namespace EwAPI
     {
         // Methods
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [DispId(1), TypeLibFunc(0x40)]
+        [DispId(1), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern EwErrorCode setProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, [In, MarshalAs(UnmanagedType.Struct)] object propVal);
         /// <summary>
         /// Property values cross as VARIANTs, so the managed type of the result depends on the
         /// named property.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(2)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(2)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getProperty([In, MarshalAs(UnmanagedType.BStr)] string strPropName, out EwErrorCode errorCode);
         /// <summary>
@@ -83,7 +83,7 @@ namespace EwAPI
         /// result checked.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(0x40), DispId(3)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(3)]
         public virtual extern EwErrorCode insert();
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(4)]
