@@ -94,7 +94,7 @@ namespace EwAPI
     /// forwards each call through the COM interface by its dispatch id and no .NET body exists.
     /// </summary>
     [Guid("5E3C7F8C-E585-489F-8EC9-444C01A7BE28")]
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
     public class EwObjectBaseXClass : IEwObjectBaseX, EwObjectBaseX
     {
@@ -128,7 +128,7 @@ namespace EwAPI
     /// Every getter returns its value and reports status through the errorCode out parameter, so
     /// the returned value should be read only after that code has been checked.
     /// </summary>
-    [ClassInterface((short)0)]
+    [ClassInterface(ClassInterfaceType.None)]
     [Guid("390D98EC-9EF5-4012-A8D0-793670613DFE")]
     [ComImport()]
     public class EwManufacturerPartXClass : IEwManufacturerPartX, EwManufacturerPartX
